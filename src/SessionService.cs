@@ -18,8 +18,7 @@ namespace Brimerel.MIP.Reader.Fluoroskan.ApplicationServices
         {
             // Capabilities are built per call from the session's instrument, so the log reflects
             // the instrument attached to that session rather than a cached model.
-            IInsturmentCapability instrumentCapability = new InstrumentCapability(session.Instrument);
-            log.FillViewData(session, instrumentCapability);
+            log.FillViewData(session, new InstrumentCapability(session.Instrument));
         }
     }
 }
